@@ -43,7 +43,7 @@ namespace Aspose.Cells
 				for (int row = _sheet.LastRowNum; row >= 0; row--)
 				{
 					IRow cells = _sheet.GetRow(row);
-					if (cells != null && cells.Cells.Any(c => new Cell(_sheet, row, c.ColumnIndex).StringValue != ""))
+					if (cells != null && cells.Cells.Any(c => Cell.Text(c) != ""))
 					{
 						return row + 1;
 					}
@@ -75,16 +75,20 @@ namespace Aspose.Cells
 		{
 			get
 			{
-				ICell cell = _sheet.GetRow(_row)?.GetCell(_column);
-				if (cell == null)
-				{
-					return "";
-				}
-				IFormulaEvaluator evaluator = cell.CellType == CellType.Formula
-					? _sheet.Workbook.GetCreationHelper().CreateFormulaEvaluator()
-					: null;
-				return Formatter.FormatCellValue(cell, evaluator) ?? "";
+				return Text(_sheet.GetRow(_row)?.GetCell(_column));
 			}
+		}
+
+		internal static string Text(ICell cell)
+		{
+			if (cell == null)
+			{
+				return "";
+			}
+			IFormulaEvaluator evaluator = cell.CellType == CellType.Formula
+				? cell.Sheet.Workbook.GetCreationHelper().CreateFormulaEvaluator()
+				: null;
+			return Formatter.FormatCellValue(cell, evaluator) ?? "";
 		}
 
 		public void PutValue(string value)
