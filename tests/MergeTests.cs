@@ -72,11 +72,12 @@ namespace ExcelMergeKeyWord.Tests
 		[Fact]
 		public void Merge_marks_rows_in_the_kw_and_hits_columns_and_adds_the_frequency_sheet()
 		{
-			string keywords = WriteFile("keywords.csv", "laser", "x-ray", "neural network");
+			string keywords = WriteFile("keywords.csv", "laser", "x-ray", "neural network", "E. coli");
 			string dataFile = WriteFile("data.csv",
 				"ID,KW,Abstract,Thesaurus,Project Title,Hits",
 				"1,,\"The laser, and x-ray.\",optics,Beams,",
-				"2,,Nothing here,biology,Cells,");
+				"2,,Nothing here,biology,Cells,",
+				"3,,E. coli in water,laser,Cells,");
 
 			MergeData data = Merge(keywords, dataFile);
 
@@ -93,6 +94,8 @@ namespace ExcelMergeKeyWord.Tests
 			Assert.Equal("Cells", Text(rows, 2, 4));
 			Assert.Equal("", Text(rows, 2, 1));
 			Assert.Equal("", Text(rows, 2, 5));
+			// A keyword with a separator, and a key field that is just one keyword.
+			Assert.Equal("LASER; E. COLI", Text(rows, 3, 1));
 
 			ISheet frequency = result.GetSheet("Text Frequency");
 			Assert.Equal("Word", Text(frequency, 0, 0));

@@ -51,20 +51,31 @@ namespace ExcelMergeKeyWord.Source.Process
 				// order they appear in the first file.
 				foreach (string keyWord in flatDataFile1)
 				{
+					// The keyword is cleaned as the lookup fields are, so its separators and stop words
+					// match theirs; one that cleaning leaves empty matches nothing.
+					string cleanKeyWord = new FlatExcel { LookupField1 = keyWord }.LookupField1Clean.Trim();
+					if (cleanKeyWord.Length == 0)
+					{
+						continue;
+					}
+
 					foreach (FlatExcel row2 in flatDataFile2)
 					{
-						// keywords exists in any lookup field
-						if (!(row2.LookupField1Clean.Contains(" " + keyWord.Trim() + " ")
-							|| row2.LookupField1Clean.StartsWith(keyWord.Trim() + " ")
-							|| row2.LookupField1Clean.EndsWith(" " + keyWord.Trim())
+						// keywords exists in any lookup field, or is the whole field
+						if (!(row2.LookupField1Clean == cleanKeyWord
+							|| row2.LookupField1Clean.Contains(" " + cleanKeyWord + " ")
+							|| row2.LookupField1Clean.StartsWith(cleanKeyWord + " ")
+							|| row2.LookupField1Clean.EndsWith(" " + cleanKeyWord)
 
-							|| row2.LookupField2Clean.Contains(" " + keyWord.Trim() + " ")
-							|| row2.LookupField2Clean.StartsWith(keyWord.Trim() + " ")
-							|| row2.LookupField2Clean.EndsWith(" " + keyWord.Trim())
+							|| row2.LookupField2Clean == cleanKeyWord
+							|| row2.LookupField2Clean.Contains(" " + cleanKeyWord + " ")
+							|| row2.LookupField2Clean.StartsWith(cleanKeyWord + " ")
+							|| row2.LookupField2Clean.EndsWith(" " + cleanKeyWord)
 
-							|| row2.LookupField3Clean.Contains(" " + keyWord.Trim() + " ")
-							|| row2.LookupField3Clean.StartsWith(keyWord.Trim() + " ")
-							|| row2.LookupField3Clean.EndsWith(" " + keyWord.Trim())
+							|| row2.LookupField3Clean == cleanKeyWord
+							|| row2.LookupField3Clean.Contains(" " + cleanKeyWord + " ")
+							|| row2.LookupField3Clean.StartsWith(cleanKeyWord + " ")
+							|| row2.LookupField3Clean.EndsWith(" " + cleanKeyWord)
 							))
 						{
 							continue;
