@@ -121,6 +121,21 @@ namespace ExcelMergeKeyWord.Tests
 		}
 
 		[Fact]
+		public void Blank_header_cells_keep_each_header_and_the_kw_value_over_its_column()
+		{
+			string keywords = WriteFile("keywords.csv", "laser");
+			string dataFile = WriteFile("data.csv",
+				"ID,,Abstract,,Thesaurus,Project Title,KW,Note",
+				"1,,a laser,,optics,Beams,,keep");
+
+			ISheet rows = Read(Merge(keywords, dataFile).OutFile).GetSheetAt(0);
+			Assert.Equal(new[] { "ID", "", "Abstract", "", "Thesaurus", "Project Title", "KW", "Note" },
+				Enumerable.Range(0, 8).Select(c => Text(rows, 0, c)));
+			Assert.Equal(new[] { "optics", "LASER", "keep" },
+				new[] { Text(rows, 1, 4), Text(rows, 1, 6), Text(rows, 1, 7) });
+		}
+
+		[Fact]
 		public void Text_frequency_drops_short_and_digit_words_joins_stripped_words_and_orders_by_count()
 		{
 			string keywords = WriteFile("keywords.csv", "laser");

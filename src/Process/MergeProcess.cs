@@ -41,8 +41,6 @@ namespace ExcelMergeKeyWord.Source.Process
 						data.LookupField2,
 						data.LookupField3
 					);
-				// Empty header cells are skipped, so later headers shift left and may not line up
-				// with the data columns written below.
 				List<string> header2 = ExtractHeader(data.File2).ToList();
 
 				List<string> listAllWords = new List<string>();
@@ -155,8 +153,8 @@ namespace ExcelMergeKeyWord.Source.Process
 					wsKwm.Cells[ri, ci].PutValue(item);
 					ci++;
 				}
-				// Data.Length is one more than the non-empty header count, so the fallback keyword
-				// column comes after that extra column.
+				// Data.Length is one more than the header count, so the fallback keyword column
+				// comes after that extra column.
 				ci = f.Data.Length;
 
 				if (!string.IsNullOrEmpty(f.KeyWordExists))
@@ -231,6 +229,8 @@ namespace ExcelMergeKeyWord.Source.Process
 				string cellValue = worksheet.Cells[0, col].StringValue;
 				if (!string.IsNullOrEmpty(cellValue))
 				{
+					// Blank cells before it are kept as "", so each header stays over its column.
+					result.AddRange(Enumerable.Repeat(string.Empty, col - result.Count));
 					result.Add(cellValue);
 				}
 			}
@@ -239,8 +239,8 @@ namespace ExcelMergeKeyWord.Source.Process
 		}
 
 		/// <summary>
-		/// Counts non-blank header cells among the first 256, not the position of the last one, so
-		/// gaps in the header row shorten the range read.
+		/// The position after the last non-blank header cell among the first 256, so gaps in the
+		/// header row keep the columns after them.
 		/// </summary>
 		private static int ExtractHeaderCount(Worksheet worksheet)
 		{
@@ -253,7 +253,7 @@ namespace ExcelMergeKeyWord.Source.Process
 				{
 					continue;
 				}
-				result++;
+				result = col + 1;
 			}
 			return result;
 		}
