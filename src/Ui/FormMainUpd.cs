@@ -40,6 +40,7 @@ namespace ExcelMergeKeyWord.Source.Ui {
                 _labelOpenFile1.Text = _file1;
             }
             else {
+                _file1 = null;
                 _labelOpenFile1.Text = string.Empty;
             }
         }
@@ -53,6 +54,7 @@ namespace ExcelMergeKeyWord.Source.Ui {
                 _labelOpenFile2.Text = _file2;
             }
             else {
+                _file2 = null;
                 _labelOpenFile2.Text = string.Empty;
             }
         }
