@@ -33,9 +33,7 @@ namespace ExcelMergeKeyWord.Source.Process
 			try
 			{
 				IEnumerable<string> flatDataFile1 = FillFlatData(data.File1);
-				List<FlatExcel> flatDataFile2 = null;
-
-				flatDataFile2 = FillFlatData(
+				List<FlatExcel> flatDataFile2 = FillFlatData(
 						data.File2,
 						data.LookupField1,
 						data.LookupField2,
@@ -283,7 +281,7 @@ namespace ExcelMergeKeyWord.Source.Process
 				int lookupField3Index = -1;
 				for (int i = 0; i < columnCount; i++)
 				{
-					string hd = Convert.ToString(worksheet.Cells[0, i].StringValue).Trim().ToUpper();
+					string hd = worksheet.Cells[0, i].StringValue.Trim().ToUpper();
 					// Header and field names are compared in upper case, after trimming the header
 					// only. Each column matches at most one lookup field, checked in order 1, 2,
 					// 3.
