@@ -32,11 +32,11 @@ namespace ExcelMergeKeyWord.Source.Ui {
 
         private void _buttonOpenFile1_Click(object sender, EventArgs e)
         {
-            var folder = new OpenFileDialog {Filter = @"Excel files (*.xls)|*.xls|CSV files (*.csv)|*.csv"};
-            folder.ShowDialog();
+            var openFile = new OpenFileDialog {Filter = @"Excel files (*.xls)|*.xls|CSV files (*.csv)|*.csv"};
+            openFile.ShowDialog();
             // A cancelled dialog leaves FileName empty.
-            if(!string.IsNullOrEmpty(folder.FileName)) {
-                _file1 = folder.FileName;
+            if(!string.IsNullOrEmpty(openFile.FileName)) {
+                _file1 = openFile.FileName;
                 _labelOpenFile1.Text = _file1;
             }
             else {
@@ -47,10 +47,10 @@ namespace ExcelMergeKeyWord.Source.Ui {
         
         private void _buttonOpenFile2_Click(object sender, EventArgs e)
         {
-            var folder = new OpenFileDialog {Filter = @"Excel files (*.xls)|*.xls|CSV files (*.csv)|*.csv"};
-            folder.ShowDialog();
-            if(!string.IsNullOrEmpty(folder.FileName)) {
-                _file2 = folder.FileName;
+            var openFile = new OpenFileDialog {Filter = @"Excel files (*.xls)|*.xls|CSV files (*.csv)|*.csv"};
+            openFile.ShowDialog();
+            if(!string.IsNullOrEmpty(openFile.FileName)) {
+                _file2 = openFile.FileName;
                 _labelOpenFile2.Text = _file2;
             }
             else {
