@@ -236,7 +236,7 @@ namespace ExcelMergeKeyWord.Source.Databean
 		/// <summary>
 		/// Matched keywords joined by "; ", or null when no keyword matched.
 		/// </summary>
-		public string KeyWordExists
+		public string MatchedKeyWords
 		{
 			get;
 			set;

@@ -43,7 +43,7 @@ namespace ExcelMergeKeyWord.Source.Process
 
 				List<string> listAllWords = new List<string>();
 				
-				// Keywords are the outer loop, so each row's KeyWordExists lists keywords in the
+				// Keywords are the outer loop, so each row's MatchedKeyWords lists keywords in the
 				// order they appear in the first file.
 				foreach (string keyWord in flatDataFile1)
 				{
@@ -77,16 +77,16 @@ namespace ExcelMergeKeyWord.Source.Process
 							continue;
 						}
 
-						if (string.IsNullOrEmpty(row2.KeyWordExists))
+						if (string.IsNullOrEmpty(row2.MatchedKeyWords))
 						{
-							row2.KeyWordExists = keyWord;
+							row2.MatchedKeyWords = keyWord;
 						}
 						else
 						{
 							// Keywords are joined with "; " so the hits count can split on ";"
 							// later.
-							row2.KeyWordExists += "; ";
-							row2.KeyWordExists += keyWord;
+							row2.MatchedKeyWords += "; ";
+							row2.MatchedKeyWords += keyWord;
 						}
 
 						// Every matching keyword adds the row's words again, so a row matched by
@@ -155,19 +155,19 @@ namespace ExcelMergeKeyWord.Source.Process
 				// comes after that extra column.
 				ci = f.Data.Length;
 
-				if (!string.IsNullOrEmpty(f.KeyWordExists))
+				if (!string.IsNullOrEmpty(f.MatchedKeyWords))
 				{
 					if (kwCell > -1)
 					{
-						wsKwm.Cells[ri, kwCell].PutValue(f.KeyWordExists);
+						wsKwm.Cells[ri, kwCell].PutValue(f.MatchedKeyWords);
 					}
 					else
 					{
-						wsKwm.Cells[ri, ci].PutValue(f.KeyWordExists);
+						wsKwm.Cells[ri, ci].PutValue(f.MatchedKeyWords);
 					}
 
 					// Counts matched keywords: "A; B; C" gives 3.
-					var parts = f.KeyWordExists.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
+					var parts = f.MatchedKeyWords.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries);
 					if (hitsCell > -1)
 					{
 						wsKwm.Cells[ri, hitsCell].PutValue(parts.Length);
